@@ -11,7 +11,7 @@ public class MenuTests
 
     string Text()
     {
-        return _out.ToString().ReplaceLineEndings(" ");
+        lock (Console.Out) return _out.ToString().ReplaceLineEndings(" ");
     }
 
     [Fact]
